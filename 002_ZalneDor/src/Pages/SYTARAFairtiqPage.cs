@@ -4,8 +4,6 @@ using Com.Mentz.Common.Commands;
 using Com.Mentz.Common.I18n;
 using Com.Mentz.Common.Page;
 using Com.Mentz.Common.Profile;
-using Com.Mentz.Common.Util.Basic;
-using Com.Mentz.Common.Util.Helpers;
 using Com.Mentz.Common.Views;
 using ZalneDor.Controller;
 using ZalneDor.Util;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using Com.Mentz.Common.Efa.Basic;
 using Com.Mentz.Common.Efa.Http.Coord;
-using Com.Mentz.Common.Http;
 using Com.Mentz.Common.Profile;
 using Com.Mentz.Common.Util;
-using Com.Mentz.Common.Util.Basic;
 
 namespace ZalneDor.Util
 {

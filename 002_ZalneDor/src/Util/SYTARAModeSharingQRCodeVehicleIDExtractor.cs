@@ -1,7 +1,6 @@
 using Com.Mentz.Common.Efa.Basic;
 using Com.Mentz.Common.ModeSharing;
 using Com.Mentz.Common.Util;
-using Com.Mentz.Common.Util.Basic;
 
 namespace ZalneDor.Util
 {

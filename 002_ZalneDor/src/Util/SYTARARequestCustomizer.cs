@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Com.Mentz.Common.Efa.Config;
 using Com.Mentz.Common.Efa.Http.Trip;
 using Com.Mentz.Common.Http;
 using Com.Mentz.Common.I18n;

@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using Com.Evletro.Common.Efa.Basic;
-using Com.Evletro.Common.Maps.Basic;
-using Com.Evletro.Common.Views;
-using Com.Evletro.Companion.Efa.Views.Point;
-using Evletro.Companion.Efa.Views.Point;
-using Com.Evletro.Common.Util;
-using Com.Evletro.Common.Util.Helpers;
-using Com.Evletro.Common.Extensions;
-using Com.Evletro.Common.Style;
-using Com.Evletro.Common.I18n;
-using Com.Evletro.Common.Efa.Views;
+using Com.Mentz.Common.Efa.Basic;
+using Com.Mentz.Common.Maps.Basic;
+using Com.Mentz.Common.Views;
+using Com.Mentz.Companion.Efa.Views.Point;
+using Mentz.Companion.Efa.Views.Point;
+using Com.Mentz.Common.Util;
+using Com.Mentz.Common.Util.Helpers;
+using Com.Mentz.Common.Extensions;
+using Com.Mentz.Common.I18n;
 
 namespace ZalneDor.Views
 {
@@ -21,7 +19,7 @@ namespace ZalneDor.Views
     /// </summary>
     public class SYTARAOdvMapDetailView : OdvMapDetailView
     {
-        public SYTARAOdvMapDetailView(Odv odv, Command closeCommand, IEvletroSkiaMapLayer layer = null) : base(odv, closeCommand, layer)
+        public SYTARAOdvMapDetailView(Odv odv, Command closeCommand, IMentzSkiaMapLayer layer = null) : base(odv, closeCommand, layer)
         {
         }
 
@@ -135,7 +133,7 @@ namespace ZalneDor.Views
                 WidthRequest = 25,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Center,
-                Margin = EvletroThickness.Thickness(12, 4, 4, 4)
+                Margin = MentzThickness.Thickness(12, 4, 4, 4)
             };
 
             int bikes = 0;
@@ -165,7 +163,7 @@ namespace ZalneDor.Views
                 Style = Application.Current.Resources["LabelMediumStyle"] as Style,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Start,
-                Margin = EvletroThickness.Thickness(8, 16, 16, 16),
+                Margin = MentzThickness.Thickness(8, 16, 16, 16),
                 Text = bikeText
             };
             bikeCountLabel.SetAutomationProperties("SharingVehicleStationDetailView.Label.FreeVehicles");
@@ -180,7 +178,7 @@ namespace ZalneDor.Views
                 WidthRequest = 25,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Center,
-                Margin = EvletroThickness.Thickness(12, 4, 4, 4)
+                Margin = MentzThickness.Thickness(12, 4, 4, 4)
             };
 
             int freightBikes = 0;
@@ -204,7 +202,7 @@ namespace ZalneDor.Views
                 Style = Application.Current.Resources["LabelMediumStyle"] as Style,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Start,
-                Margin = EvletroThickness.Thickness(8, 16, 16, 16),
+                Margin = MentzThickness.Thickness(8, 16, 16, 16),
                 Text = freightBikeText
             };
             freightBikeCountLabel.SetAutomationProperties("SharingVehicleStationDetailView.Label.FreeFreightVehicles");

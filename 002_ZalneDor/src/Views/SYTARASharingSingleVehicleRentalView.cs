@@ -1,14 +1,6 @@
-using Com.Evletro.Common.Efa.Views;
-using Com.Evletro.Common.Extensions;
-using Com.Evletro.Common.I18n;
-using Com.Evletro.Common.Page;
-using Com.Evletro.Common.Util;
-using Com.Evletro.Common.Util.Basic;
-using Com.Evletro.Common.Util.Helpers;
-using Com.Evletro.Common.Views;
-using Com.Evletro.Companion.Efa.ViewModels.MapDetail;
-using Com.Evletro.Companion.Views;
-using Com.Evletro.Companion.Views.ModeSharing;
+using Com.Mentz.Common.Extensions;
+using Com.Mentz.Common.Views;
+using Com.Mentz.Companion.Views.ModeSharing;
 using Xamarin.Forms;
 
 namespace ZalneDor.Views
@@ -26,7 +18,7 @@ namespace ZalneDor.Views
                 Style = Application.Current.Resources["LabelMediumStyle"] as Style,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Start,
-                Margin = EvletroThickness.Thickness(8, 0, 0, 0),
+                Margin = MentzThickness.Thickness(8, 0, 0, 0),
                 LineBreakMode = LineBreakMode.TailTruncation,
             };
             vehiclePlateLabel.SetAutomationProperties("SharingSingleVehicleRentalView.Label.VehicleType");

@@ -1,14 +1,9 @@
-using Com.Evletro.Common.Efa.Views;
-using Com.Evletro.Common.Extensions;
-using Com.Evletro.Common.I18n;
-using Com.Evletro.Common.Page;
-using Com.Evletro.Common.Util;
-using Com.Evletro.Common.Util.Basic;
-using Com.Evletro.Common.Util.Helpers;
-using Com.Evletro.Common.Views;
-using Com.Evletro.Companion.Efa.ViewModels.MapDetail;
-using Com.Evletro.Companion.Views;
-using Com.Evletro.Companion.Views.ModeSharing;
+using Com.Mentz.Common.Extensions;
+using Com.Mentz.Common.I18n;
+using Com.Mentz.Common.Page;
+using Com.Mentz.Common.Util;
+using Com.Mentz.Common.Views;
+using Com.Mentz.Companion.Views.ModeSharing;
 using Xamarin.Forms;
 
 namespace ZalneDor.Views
@@ -28,14 +23,14 @@ namespace ZalneDor.Views
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Start,
                 Text = I18n.Get("ModeSharing_CurrentRetalView_StartRentalDescription"),
-                Margin = EvletroThickness.Thickness(16, 16, 16, 16)
+                Margin = MentzThickness.Thickness(16, 16, 16, 16)
             };
             label.SetAutomationProperties("SharingCurrentRentalView.Label.StartRental");
 
-            var button = new EvletroButton(I18n.Get("ModeSharing_StartRental"), EvletroButton.ButtonShape.BIG_RECT)
+            var button = new MentzButton(I18n.Get("ModeSharing_StartRental"), MentzButton.ButtonShape.BIG_RECT)
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                Margin = EvletroThickness.Thickness(16, 0, 16, 0)
+                Margin = MentzThickness.Thickness(16, 0, 16, 0)
             };
             button.SetAutomationProperties("SharingCurrentRentalView.Button.StartRental");
 

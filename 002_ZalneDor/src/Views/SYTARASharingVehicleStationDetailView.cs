@@ -1,21 +1,15 @@
 using System;
 using System.Collections.Generic;
-using Com.Evletro.Common.Efa.Basic;
-using Com.Evletro.Common.Maps.Views;
-using Com.Evletro.Common.PersonalContacts;
-using Com.Evletro.Common.Util;
+using Com.Mentz.Common.Efa.Basic;
+using Com.Mentz.Common.Util;
 using Xamarin.Forms;
-using Com.Evletro.Companion.Views.ModeSharing;
-using Com.Evletro.Common.I18n;
-using Com.Evletro.Common.Views;
-using Com.Evletro.Common.Extensions;
-using Com.Evletro.Common.Style;
-using Com.Evletro.Common.Efa.Views;
-using Com.Evletro.Common.Page;
-using Com.Evletro.Companion.Template.Page;
-using Com.Evletro.Companion.ViewModels.ModeSharing;
-using static Com.Evletro.Common.Util.Basic.AbstractMapPinPicker;
-using Com.Evletro.Common.Util.Helpers;
+using Com.Mentz.Companion.Views.ModeSharing;
+using Com.Mentz.Common.I18n;
+using Com.Mentz.Common.Views;
+using Com.Mentz.Common.Page;
+using Com.Mentz.Companion.Template.Page;
+using Com.Mentz.Companion.ViewModels.ModeSharing;
+using Com.Mentz.Common.Util.Helpers;
 
 namespace ZalneDor.Views
 {
@@ -136,7 +130,7 @@ namespace ZalneDor.Views
                                     {
                                         text = I18n.Get(_odv.Type) + " " + I18n.Get("App2App_AppNotFound");
                                     }
-                                    NavigationManager.Instance.CurrentPage.SetSnackbar(text, EvletroSnackbar.SnackbarDuration.LONG);
+                                    NavigationManager.Instance.CurrentPage.SetSnackbar(text, MentzSnackbar.SnackbarDuration.LONG);
                                 }
                             }
                         });
@@ -198,7 +192,7 @@ namespace ZalneDor.Views
                     {
                         text = ModeSharingManager.Instance.GetProvider(_odv.CoordInfoDetail.ProviderID).Name + " " + I18n.Get("App2App_IosStoreError");
                     }
-                    NavigationManager.Instance.CurrentPage.SetSnackbar(text, EvletroSnackbar.SnackbarDuration.LONG);
+                    NavigationManager.Instance.CurrentPage.SetSnackbar(text, MentzSnackbar.SnackbarDuration.LONG);
                 }
             }
         }

@@ -1,10 +1,11 @@
 using System.Collections.Generic;
-using Com.Evletro.Common.Efa.Basic;
-using Com.Evletro.Common.I18n;
-using Com.Evletro.Common.Page;
-using Com.Evletro.Common.Util.Helpers;
-using Com.Evletro.Common.Views;
-using Com.Evletro.Companion.Efa.Views.Tickets;
+using Com.Mentz.Common.Efa.Basic;
+using Com.Mentz.Common.I18n;
+using Com.Mentz.Common.Page;
+using Com.Mentz.Common.Util.Helpers;
+using Com.Mentz.Common.Views;
+using Com.Mentz.Companion.Efa.Views.Tickets;
+using ZalneDor.Util;
 using Xamarin.Forms;
 
 namespace ZalneDor.Views
@@ -82,7 +83,7 @@ namespace ZalneDor.Views
                 return new Label
                 {
                     Text = I18n.Get("Title_Fairtiq"),
-                    Margin = EvletroThickness.Thickness(16, 8, 8, 8),
+                    Margin = MentzThickness.Thickness(16, 8, 8, 8),
                     VerticalOptions = LayoutOptions.CenterAndExpand,
                     FontAttributes = FontAttributes.Bold,
                     Style = (Style)Application.Current.Resources["LabelMediumStyle"]
@@ -95,7 +96,7 @@ namespace ZalneDor.Views
                 {
                     Image = (FileImageSource)ImageHelper.GetImageSource("shopping_cart", true),
                     HeightRequest = 42,
-                    Margin = EvletroThickness.Thickness(0, 0, 16, 0),
+                    Margin = MentzThickness.Thickness(0, 0, 16, 0),
                     VerticalOptions = LayoutOptions.Center,
                     Command = new Command(() =>
                     {
