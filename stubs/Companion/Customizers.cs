@@ -24,7 +24,7 @@ namespace Com.Mentz.Common.Util
 
         public bool HasProvider(string providerId)
         {
-            return providerId != null && Providers.ContainsKey(providerId);
+            return Providers.ContainsKey(providerId);
         }
 
         public ModeSharingProvider GetProvider(string providerId)
