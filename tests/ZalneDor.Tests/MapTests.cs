@@ -178,16 +178,18 @@ namespace ZalneDor.Tests
         }
 
         [Theory]
+        [InlineData(null, "")]
         [InlineData(0, "")]
         [InlineData(1, "_low")]
         [InlineData(80, "_low")]
         [InlineData(81, "_medium")]
         [InlineData(90, "_medium")]
         [InlineData(91, "_high")]
-        public void ParkingIconFollowsOccupancy(int occupiedPlaces, string suffix)
+        public void ParkingIconFollowsOccupancy(int? occupiedPlaces, string suffix)
         {
-            Assert.Equal(suffix, ParkingManager.Instance.GetParkingIconOccupationSurfix(new Odv.RealTimeInfo { OccupiedPlaces = occupiedPlaces }));
-            Assert.Equal(string.Empty, ParkingManager.Instance.GetParkingIconOccupationSurfix(null));
+            Odv.RealTimeInfo realTimeInfo = occupiedPlaces == null ? null : new Odv.RealTimeInfo { OccupiedPlaces = occupiedPlaces.Value };
+
+            Assert.Equal(suffix, ParkingManager.Instance.GetParkingIconOccupationSurfix(realTimeInfo));
         }
 
         [Theory]
