@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Com.Mentz.Common.Page;
 using Com.Mentz.Common.Profile;
 using Phone;
@@ -41,6 +43,44 @@ namespace ZalneDor.Tests
         protected static void Tap(Button button)
         {
             ((IButtonController)button).SendClicked();
+        }
+
+        /// <summary>
+        /// Runs a step on the main thread and returns what an async void handler of it threw there,
+        /// or null.
+        /// </summary>
+        protected static Exception MainThreadError(Action step)
+        {
+            var mainThread = new MainThreadContext();
+            SynchronizationContext previous = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(mainThread);
+            try
+            {
+                step();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(previous);
+            }
+
+            return mainThread.Error;
+        }
+
+        private class MainThreadContext : SynchronizationContext
+        {
+            public Exception Error { get; private set; }
+
+            public override void Post(SendOrPostCallback callback, object state)
+            {
+                try
+                {
+                    callback(state);
+                }
+                catch (Exception error)
+                {
+                    Error = error;
+                }
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Com.Mentz.Common.Profile;
 using Com.Mentz.Common.Util;
@@ -51,15 +52,9 @@ namespace ZalneDor.Tests
             WebView webView = SwitchToFairtiq();
             var navigation = new WebNavigatingEventArgs(WebNavigationEvent.NewPage, new UrlWebViewSource { Url = url }, url);
 
-            if (launches)
-            {
-                Assert.Throws<NotImplementedInReferenceAssemblyException>(() => ((IWebViewController)webView).SendNavigating(navigation));
-            }
-            else
-            {
-                ((IWebViewController)webView).SendNavigating(navigation);
-            }
+            Exception launch = MainThreadError(() => ((IWebViewController)webView).SendNavigating(navigation));
 
+            Assert.Equal(launches, launch is NotImplementedInReferenceAssemblyException);
             Assert.Equal(cancelled, navigation.Cancel);
         }
 
@@ -68,7 +63,7 @@ namespace ZalneDor.Tests
         {
             ProfileManager.Instance.AddAppSetting(SYTARAKeys.FairTiq_DontShowLandingPage, "true");
 
-            Assert.Throws<NotImplementedInReferenceAssemblyException>(() => Navigation.SwitchToSection(SYTARASidebarMenuEntry.SYTARAFairTiq));
+            Assert.IsType<NotImplementedInReferenceAssemblyException>(MainThreadError(() => Navigation.SwitchToSection(SYTARASidebarMenuEntry.SYTARAFairTiq)));
 
             Assert.Equal(AppConfig.SidebarMenuEntry.TRIPS_MAP, Navigation.CurrentPage.Key);
         }

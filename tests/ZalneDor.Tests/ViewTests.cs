@@ -65,6 +65,7 @@ namespace ZalneDor.Tests
         [Theory]
         [InlineData("7", "181", "modesharer_vehicle_7_freight")]
         [InlineData("7", "bike", "modesharer_vehicle_7")]
+        [InlineData("7", null, "modesharer_vehicle_7")]
         [InlineData(null, "181", null)]
         public void ActiveRentalShowsTheOperatorsVehicleImage(string operatorId, string vehicleType, string image)
         {

@@ -54,7 +54,7 @@ namespace ZalneDor.ViewModels
             }
         }
 
-        public void LaunchFairTiqApp()
+        public async void LaunchFairTiqApp()
         {
             // Must match the address checked in SYTARAFairtiqPage.OnNavigating, or link taps in
             // the page won't be caught.
@@ -68,15 +68,14 @@ namespace ZalneDor.ViewModels
             // Throws if the remotely configured address is not a valid absolute URI.
             Uri uri = new Uri(url);
 
-            // The open call is not awaited, so the catch only sees exceptions thrown before the
-            // first await.
+            // A failed external launch falls back to the system's preferred browser.
             try
             {
-                Browser.OpenAsync(uri, BrowserLaunchMode.External);
+                await Browser.OpenAsync(uri, BrowserLaunchMode.External);
             }
             catch (Exception)
             {
-                Browser.OpenAsync(uri, BrowserLaunchMode.SystemPreferred);
+                await Browser.OpenAsync(uri, BrowserLaunchMode.SystemPreferred);
             }
         }
     }

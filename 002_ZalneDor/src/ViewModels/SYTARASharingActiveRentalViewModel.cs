@@ -23,7 +23,7 @@ namespace ZalneDor.ViewModels
                 {
                     // Type "181" picks the operator's image with a "_freight" suffix, e.g.
                     // "modesharer_vehicle_7_freight" for operator 7.
-                    if (_activeRental.Vehicle.VehicleType.Equals("181"))
+                    if (_activeRental.Vehicle.VehicleType == "181")
                     {
                         return ImageHelper.GetImageSource("modesharer_vehicle_" + _activeRental.Vehicle.OperatorId + "_freight", true);
                     }

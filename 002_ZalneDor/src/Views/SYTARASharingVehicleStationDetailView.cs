@@ -182,15 +182,16 @@ namespace ZalneDor.Views
                 if(!opened)
                 {
                     string text = string.Empty;
+                    // As in the caller, an unregistered provider is named by the localized text
+                    // for the ODV type.
+                    string name = ModeSharingManager.Instance.HasProvider(_odv.CoordInfoDetail.ProviderID) ? ModeSharingManager.Instance.GetProvider(_odv.CoordInfoDetail.ProviderID).Name : I18n.Get(_odv.Type);
                     if (Device.RuntimePlatform == Device.Android)
                     {
-                        // Unlike the caller, this looks up the provider without checking
-                        // HasProvider first.
-                        text = ModeSharingManager.Instance.GetProvider(_odv.CoordInfoDetail.ProviderID).Name + " " + I18n.Get("App2App_AndroidStoreError");
+                        text = name + " " + I18n.Get("App2App_AndroidStoreError");
                     }
                     else
                     {
-                        text = ModeSharingManager.Instance.GetProvider(_odv.CoordInfoDetail.ProviderID).Name + " " + I18n.Get("App2App_IosStoreError");
+                        text = name + " " + I18n.Get("App2App_IosStoreError");
                     }
                     NavigationManager.Instance.CurrentPage.SetSnackbar(text, MentzSnackbar.SnackbarDuration.LONG);
                 }
