@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime types (Mono.Android, Java.Interop, AndroidX, Org.Json) that the
-// bindings in 001_DESollevik name. Android does not run here: declarations only, no behaviour.
+// bindings in ObneRio.Droid name. Android does not run here: declarations only, no behaviour.
 using System;
 
 namespace Android.Runtime

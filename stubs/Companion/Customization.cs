@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: its customization registry.
+// Stand-in for the app framework that ZalneDor customizes: its customization registry.
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: the managers and customizers that
+// Stand-in for the app framework that ZalneDor customizes: the managers and customizers that
 // the app overrides, each with the framework's own behaviour as its default.
 using System.Collections.Generic;
 using System.Globalization;

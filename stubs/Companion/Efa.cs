@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: the EFA data and requests. No EFA
+// Stand-in for the app framework that ZalneDor customizes: the EFA data and requests. No EFA
 // server is called: requests are built, and responses are the lists of Odv that the caller hands in.
 using System.Collections.Generic;
 using System.Linq;

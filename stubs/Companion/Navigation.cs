@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: pages, controllers and navigation
+// Stand-in for the app framework that ZalneDor customizes: pages, controllers and navigation
 // between the sidebar sections.
 using System;
 using System.Collections.Generic;

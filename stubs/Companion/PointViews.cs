@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: the map detail panel and the ticket
+// Stand-in for the app framework that ZalneDor customizes: the map detail panel and the ticket
 // list. Each builds its layout through the virtual members that the app overrides.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: settings, configuration and strings.
+// Stand-in for the app framework that ZalneDor customizes: settings, configuration and strings.
 using System.Collections.Generic;
 using System.Resources;
 

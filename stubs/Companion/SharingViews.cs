@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: the sharing views. Each builds its
+// Stand-in for the app framework that ZalneDor customizes: the sharing views. Each builds its
 // layout through the virtual members that the app overrides.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: the view models that the app
+// Stand-in for the app framework that ZalneDor customizes: the view models that the app
 // overrides.
 using System;
 using Com.Mentz.Common.Efa.Basic;

@@ -1,4 +1,4 @@
-// Stand-in for the app framework that 002_ZalneDor customizes: its views, view helpers and the
+// Stand-in for the app framework that ZalneDor customizes: its views, view helpers and the
 // interfaces that the phone's platform fills in.
 using System;
 using System.Collections.Generic;
