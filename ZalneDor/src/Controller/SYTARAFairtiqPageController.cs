@@ -24,7 +24,7 @@ namespace ZalneDor.Controller
             // page is the ticketing page itself.
             if (ProfileManager.Instance.HasAppSetting(SYTARAKeys.FairTiq_DontShowLandingPage))
             {
-                if (NavigationManager.Instance.lastPage.Key != "SYTARAFairTiq")
+                if (NavigationManager.Instance.lastPage.Key != SYTARASidebarMenuEntry.SYTARAFairTiq)
                 {
                     NavigationManager.Instance.SwitchToLastSection();
                 }
